@@ -1,0 +1,7 @@
+using UnityEngine.Events;
+
+/// <summary>
+/// Non-generic subclass lets Unity serialize it; the argument is the raising object.
+/// </summary>
+[System.Serializable]
+public class HoverableEventWithCaller : UnityEvent<UnityEngine.GameObject> { }
