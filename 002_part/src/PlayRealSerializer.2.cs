@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 public sealed partial class PlayRealSerializer : TypeModel
 {
     // ReSharper disable once SuggestBaseTypeForParameter
-    protected internal override object Deserialize(int typeIndex, object value, ProtoReader source)
+    protected override object Deserialize(int typeIndex, object value, ProtoReader source)
     {
         // The key picks both the reader and the type the incoming value is cast to. Each number
         // must stay paired with the same type that the model uses as that type's key when it
@@ -235,10 +235,10 @@ public sealed partial class PlayRealSerializer : TypeModel
             case 207: return this.Read((global::com.zenmerix.async.RefreshRightsRequest)value, source);
             case 208: return this.Read((global::com.zenmerix.async.PlayerInfoChangedRequest)value, source);
             case 209: return this.Read((global::com.zenmerix.async.PingRequest)value, source);
-            // Keys 210 and 211 go to named readers that receive value as object, uncast. Any check
-            // of its type is left to that reader, so a mismatched value does not fail here.
-            case 210: return this.ReadServerPreferenceUserData(value, source);
-            case 211: return this.ReadAsyncDataRequest(value, source);
+            // Keys 210 and 211 go to their adapters in PlayRealSerializer.3.cs, which receive value
+            // as object, uncast. The adapter casts it, so a mismatched value fails there, not here.
+            case 210: return _210(value, source);
+            case 211: return _211(value, source);
             case 212: return this.Read((global::com.zenmerix.async.PlayerSession)value, source);
             case 213: return this.Read((global::com.zenmerix.async.PartnerToken)value, source);
             case 214: return this.Read((global::com.zenmerix.async.Credentials)value, source);
@@ -253,43 +253,43 @@ public sealed partial class PlayRealSerializer : TypeModel
             case 221: return this.Read((global::NordadexDigital.PlayReal.Plugin.Domain.Message.IMessage)value, source);
             case 222: return this.Read((global::NordadexDigital.PlayReal.Plugin.Domain.GameState.GameStateBase)value, source);
             case 223: return this.Read((global::NordadexDigital.PlayReal.Plugin.Domain.GameState.IEvent)value, source);
-            // From here on, list readers are mixed with single-type reads. The ReadListOf methods
-            // take value as object without a cast. The existing list, if any, reaches them
-            // untyped, and this switch never checks its element type.
-            case 224: return this.ReadListOfGameListEntry(value, source);
-            case 225: return this.ReadListOfInvitation(value, source);
-            case 226: return this.ReadListOfAsyncDataRequest(value, source);
-            case 227: return this.ReadListOfMessage(value, source);
-            case 228: return this.ReadListOfNotification(value, source);
+            // From here on, the adapters of PlayRealSerializer.3.cs are mixed with single-type
+            // reads. The adapters take value as object without a cast here and cast it themselves,
+            // turning null into default(T) for their value types.
+            case 224: return _224(value, source);
+            case 225: return _225(value, source);
+            case 226: return _226(value, source);
+            case 227: return _227(value, source);
+            case 228: return _228(value, source);
             // Nested types are named through @async. The @ only marks the identifier as not being
             // a keyword, so com.zenmerix.@async and com.zenmerix.async name the same namespace, and
             // both spellings in this switch resolve to the same types.
             case 229: return this.Read((global::com.zenmerix.AccessRights.Right)value, source);
-            case 230: return this.ReadListOfCredentials(value, source);
+            case 230: return _230(value, source);
             case 231: return this.Read((global::com.zenmerix.@async.AutomatchGameData.OnlineFeature)value, source);
             case 232: return this.Read((global::com.zenmerix.@async.AutomatchGameData.Requirement)value, source);
             case 233: return this.Read((global::com.zenmerix.@async.AutomatchGameData.Property)value, source);
             case 234: return this.Read((global::com.zenmerix.@async.StatusReport.PlayerClock)value, source);
             case 235: return this.Read((global::com.zenmerix.@async.AsyncAuthRequest.UserAgent)value, source);
-            case 236: return this.ReadListOfNullableByte(value, source);
-            case 237: return this.ReadListOfNullableByteLists(value, source);
+            case 236: return _236(value, source);
+            case 237: return _237(value, source);
             case 238: return this.Read((global::com.zenmerix.@async.WaitingMessagesRequest.GameMessages)value, source);
-            case 239: return this.ReadListOfAsyncBuddy(value, source);
-            case 240: return this.ReadListOfAsyncBuddyPresencePartialUpdateRequest(value, source);
-            case 241: return this.ReadListOfAsyncIgnore(value, source);
-            case 242: return this.ReadListOfContactList(value, source);
-            case 243: return this.ReadListOfKarmaUpdate(value, source);
-            case 244: return this.ReadListOfSmallPlayer(value, source);
-            case 245: return this.ReadListOfPlayerPregameData(value, source);
+            case 239: return _239(value, source);
+            case 240: return _240(value, source);
+            case 241: return _241(value, source);
+            case 242: return _242(value, source);
+            case 243: return _243(value, source);
+            case 244: return _244(value, source);
+            case 245: return _245(value, source);
             case 246: return this.Read((global::com.zenmerix.@async.InvitationDetails.Confirmation)value, source);
-            case 247: return this.ReadListOfInvitationDetails(value, source);
+            case 247: return _247(value, source);
             case 248: return this.Read((global::com.zenmerix.@async.TableRequest.GameDetail)value, source);
-            case 249: return this.ReadListOfGameDetail(value, source);
-            case 250: return this.ReadListOfTableRequest(value, source);
-            case 251: return this.ReadListOfPlayerSession(value, source);
+            case 249: return _249(value, source);
+            case 250: return _250(value, source);
+            case 251: return _251(value, source);
             case 252: return this.Read((global::com.zenmerix.@async.AutomatchGameData.Value)value, source);
-            case 253: return this.ReadListOfStatusReport(value, source);
-            case 254: return this.ReadListOfAutomatchValue(value, source);
+            case 253: return _253(value, source);
+            case 254: return _254(value, source);
             // Any key outside 0 to 254, negative keys included, returns null without reading from
             // source, so the stream position is left where it was. The caller has to treat null as
             // "no reader for this key", not as an empty message.

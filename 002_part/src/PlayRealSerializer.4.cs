@@ -291,4 +291,13 @@ public sealed partial class PlayRealSerializer : ProtoBuf.Meta.TypeModel
 			{	typeof(com.zenmerix.async.AutomatchGameData.Requirement.Type), 254 },
 		};
 	}
+
+	/// <summary>
+	/// The key that knownTypes holds for exactly this type, or -1 for a type it lacks.
+	/// </summary>
+	protected override int GetKeyImpl(System.Type key)
+	{
+		int value;
+		return knownTypes.TryGetValue(key, out value) ? value : -1;
+	}
 }
