@@ -21,6 +21,11 @@ public class QualitySettingsManager : MonoBehaviour
 
     public bool HighQualityEnabled { get { return highQualityEnabled;} }
 
+    void Awake()
+    {
+        Init();
+    }
+
     public void Init()
     {
         Instance = this;
