@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's event system (namespace UnityEngine.EventSystems), which does not run here:
 // the current selection, and the deselection that ends an InputField's edit.
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine.UI;
 
@@ -34,15 +35,20 @@ namespace UnityEngine.EventSystems
             alreadySelecting = true;
             GameObject previous = this.selected;
             this.selected = selected;
-            foreach (InputField field in previous?.components.OfType<InputField>() ?? Enumerable.Empty<InputField>())
+            foreach (InputField field in InputFields(previous))
             {
                 field.OnDeselect();
             }
-            foreach (InputField field in selected?.components.OfType<InputField>() ?? Enumerable.Empty<InputField>())
+            foreach (InputField field in InputFields(selected))
             {
                 field.OnSelect();
             }
             alreadySelecting = false;
+        }
+
+        private static IEnumerable<InputField> InputFields(GameObject gameObject)
+        {
+            return gameObject == null ? Enumerable.Empty<InputField>() : gameObject.components.OfType<InputField>();
         }
     }
 }
