@@ -77,7 +77,7 @@ public class UnityScriptsTests : IDisposable
     }
 
     [Fact]
-    public void ChangeQualityUpdatesActiveEffectsAndButtonsOnlyOnARealChange()
+    public void ChangeQualityUpdatesLevelActiveEffectsAndButtonsOnlyOnARealChange()
     {
         var manager = Create("Quality").AddComponent<QualitySettingsManager>();
         var effects = Create("Effects").AddComponent<QualityDependentEffects>();
@@ -99,6 +99,7 @@ public class UnityScriptsTests : IDisposable
         Assert.All(effects.effects, effect => Assert.False(effect.activeSelf));
         Assert.Equal(0, button.transform.childCount);
         Assert.False(StoredQuality());
+        Assert.Equal(0, QualitySettings.GetQualityLevel());
 
         manager.ChangeQuality(true);
         manager.ChangeQuality(true);
@@ -106,6 +107,7 @@ public class UnityScriptsTests : IDisposable
         Assert.All(effects.effects, effect => Assert.True(effect.activeSelf));
         Assert.Equal(1, button.transform.childCount);
         Assert.True(StoredQuality());
+        Assert.Equal(1, QualitySettings.GetQualityLevel());
         Assert.Equal(0, hidden.transform.childCount);
     }
 

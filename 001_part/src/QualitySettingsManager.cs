@@ -52,6 +52,7 @@ public class QualitySettingsManager : MonoBehaviour
         {
             this.highQualityEnabled = highQuality;
             LocalDataManager.Instance.SaveData("Quality", highQualityEnabled);
+            QualitySettings.SetQualityLevel(HighQualityEnabled ? 1 : 0);
 
             // Only active objects are found, so inactive effects and buttons are not updated.
             QualityDependentEffects[] effects = FindObjectsOfType<QualityDependentEffects>();
