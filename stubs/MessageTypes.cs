@@ -1,6 +1,6 @@
 // Stand-in for the game's message types, outside code that this project serializes but does not hold.
 // Each type that PlayRealSerializer binds to a key is declared here with no members, since nothing calls one:
-// classes, the five interfaces, and enums for the keys read through the adapters of PlayRealSerializer.3.cs.
+// classes, the five interfaces, and enums for the keys read through the adapters of PlayRealSerializer.ValueTypeAdapters.cs.
 // The 3 seats implement IPlayerSeat, the message IMessage and the 20 game-state events IEvent.
 using NordadexDigital.PlayReal.Plugin.Domain.GameState;
 using NordadexDigital.PlayReal.Plugin.Domain.Message;

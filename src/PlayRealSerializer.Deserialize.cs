@@ -235,7 +235,7 @@ public sealed partial class PlayRealSerializer : TypeModel
             case 207: return this.Read((global::com.zenmerix.async.RefreshRightsRequest)value, source);
             case 208: return this.Read((global::com.zenmerix.async.PlayerInfoChangedRequest)value, source);
             case 209: return this.Read((global::com.zenmerix.async.PingRequest)value, source);
-            // Keys 210 and 211 go to their adapters in PlayRealSerializer.3.cs, which receive value
+            // Keys 210 and 211 go to their adapters in PlayRealSerializer.ValueTypeAdapters.cs, which receive value
             // as object, uncast. The adapter casts it, so a mismatched value fails there, not here.
             case 210: return _210(value, source);
             case 211: return _211(value, source);
@@ -253,7 +253,7 @@ public sealed partial class PlayRealSerializer : TypeModel
             case 221: return this.Read((global::NordadexDigital.PlayReal.Plugin.Domain.Message.IMessage)value, source);
             case 222: return this.Read((global::NordadexDigital.PlayReal.Plugin.Domain.GameState.GameStateBase)value, source);
             case 223: return this.Read((global::NordadexDigital.PlayReal.Plugin.Domain.GameState.IEvent)value, source);
-            // From here on, the adapters of PlayRealSerializer.3.cs are mixed with single-type
+            // From here on, the adapters of PlayRealSerializer.ValueTypeAdapters.cs are mixed with single-type
             // reads. The adapters take value as object without a cast here and cast it themselves,
             // turning null into default(T) for their value types.
             case 224: return _224(value, source);
