@@ -16,11 +16,10 @@ public sealed partial class PlayRealSerializer : TypeModel
     /// </summary>
     protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter writer)
     {
-        var token = key;
         // There is no default case. A key outside 0 to 254 matches nothing, so the method returns
         // without writing anything and without throwing. A type left out of this switch therefore
         // does not fail here; it just produces no output.
-        switch (token)
+        switch (key)
         {
             // Case order has no effect on dispatch; only the pairing of number and type matters.
             // The numbers run from 0 to 254 without gaps, and every case returns right after its

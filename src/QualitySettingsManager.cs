@@ -41,8 +41,7 @@ public class QualitySettingsManager : MonoBehaviour
     {
         // Both limits must hold: memory above 900 MB and clock above 1350 MHz. A device reporting
         // 0 MHz gets low quality, and so does 4096 MB at 1300 MHz.
-        bool defaultHighQuality = (SystemInfo.systemMemorySize > 900) && (SystemInfo.processorFrequency > 1350);
-        return defaultHighQuality;
+        return (SystemInfo.systemMemorySize > 900) && (SystemInfo.processorFrequency > 1350);
     }
 
     public void ChangeQuality(bool highQuality)
