@@ -261,19 +261,16 @@ public sealed partial class PlayRealSerializer : TypeModel
             case 226: return _226(value, source);
             case 227: return _227(value, source);
             case 228: return _228(value, source);
-            // Nested types are named through @async. The @ only marks the identifier as not being
-            // a keyword, so com.zenmerix.@async and com.zenmerix.async name the same namespace, and
-            // both spellings in this switch resolve to the same types.
             case 229: return this.Read((global::com.zenmerix.AccessRights.Right)value, source);
             case 230: return _230(value, source);
-            case 231: return this.Read((global::com.zenmerix.@async.AutomatchGameData.OnlineFeature)value, source);
-            case 232: return this.Read((global::com.zenmerix.@async.AutomatchGameData.Requirement)value, source);
-            case 233: return this.Read((global::com.zenmerix.@async.AutomatchGameData.Property)value, source);
-            case 234: return this.Read((global::com.zenmerix.@async.StatusReport.PlayerClock)value, source);
-            case 235: return this.Read((global::com.zenmerix.@async.AsyncAuthRequest.UserAgent)value, source);
+            case 231: return this.Read((global::com.zenmerix.async.AutomatchGameData.OnlineFeature)value, source);
+            case 232: return this.Read((global::com.zenmerix.async.AutomatchGameData.Requirement)value, source);
+            case 233: return this.Read((global::com.zenmerix.async.AutomatchGameData.Property)value, source);
+            case 234: return this.Read((global::com.zenmerix.async.StatusReport.PlayerClock)value, source);
+            case 235: return this.Read((global::com.zenmerix.async.AsyncAuthRequest.UserAgent)value, source);
             case 236: return _236(value, source);
             case 237: return _237(value, source);
-            case 238: return this.Read((global::com.zenmerix.@async.WaitingMessagesRequest.GameMessages)value, source);
+            case 238: return this.Read((global::com.zenmerix.async.WaitingMessagesRequest.GameMessages)value, source);
             case 239: return _239(value, source);
             case 240: return _240(value, source);
             case 241: return _241(value, source);
@@ -281,13 +278,13 @@ public sealed partial class PlayRealSerializer : TypeModel
             case 243: return _243(value, source);
             case 244: return _244(value, source);
             case 245: return _245(value, source);
-            case 246: return this.Read((global::com.zenmerix.@async.InvitationDetails.Confirmation)value, source);
+            case 246: return this.Read((global::com.zenmerix.async.InvitationDetails.Confirmation)value, source);
             case 247: return _247(value, source);
-            case 248: return this.Read((global::com.zenmerix.@async.TableRequest.GameDetail)value, source);
+            case 248: return this.Read((global::com.zenmerix.async.TableRequest.GameDetail)value, source);
             case 249: return _249(value, source);
             case 250: return _250(value, source);
             case 251: return _251(value, source);
-            case 252: return this.Read((global::com.zenmerix.@async.AutomatchGameData.Value)value, source);
+            case 252: return this.Read((global::com.zenmerix.async.AutomatchGameData.Value)value, source);
             case 253: return _253(value, source);
             case 254: return _254(value, source);
             // Any key outside 0 to 254, negative keys included, returns null without reading from

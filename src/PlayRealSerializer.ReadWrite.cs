@@ -102,50 +102,50 @@ public sealed partial class PlayRealSerializer : ProtoBuf.Meta.TypeModel
     /// An enum writes its own field 1 as a varint of its number. Its Read comes after the caller
     /// has read that header, so it reads only the varint. Numbers pass through unmapped.
     /// </summary>
-    private void Write(global::com.zenmerix.@async.GameStatus value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.ErrorCode value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.GameStatus value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.ErrorCode value, ProtoWriter writer) { WriteEnum((int)value, writer); }
     private void Write(global::NordadexDigital.PlayReal.Mysterium.Domain.Message.MessageType value, ProtoWriter writer) { WriteEnum((int)value, writer); }
     private void Write(global::com.zenmerix.GameRankingInfo.RankingUpdateCondition value, ProtoWriter writer) { WriteEnum((int)value, writer); }
     private void Write(global::com.zenmerix.Achievement.Type value, ProtoWriter writer) { WriteEnum((int)value, writer); }
     private void Write(global::com.zenmerix.Achievement.Unicity value, ProtoWriter writer) { WriteEnum((int)value, writer); }
     private void Write(global::com.zenmerix.Achievement.Status value, ProtoWriter writer) { WriteEnum((int)value, writer); }
     private void Write(global::com.zenmerix.game.push.Devices.Type value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.AsyncConnectionErrorRequest.ConnectionError value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.PlayerTimeoutRequest.PlayerStatus value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.AsyncBuddyManagementRequest.Operation value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.LobbyJoinDeniedRequest.JoinError value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.AsyncIgnoreManagementRequest.Operation value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.GameObservedRequest.Status value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.GameNotification.Event value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.GameConfiguration.GameMode value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.GameConfiguration.Observers value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.TableRequest.Type value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.BuddyListRequest.Action value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.BuddyListRequest.Kind value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.AutomatchGameData.Requirement.Function value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private void Write(global::com.zenmerix.@async.AutomatchGameData.Requirement.Type value, ProtoWriter writer) { WriteEnum((int)value, writer); }
-    private static global::com.zenmerix.@async.GameStatus Read(global::com.zenmerix.@async.GameStatus value, ProtoReader source) { return (global::com.zenmerix.@async.GameStatus)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.ErrorCode Read(global::com.zenmerix.@async.ErrorCode value, ProtoReader source) { return (global::com.zenmerix.@async.ErrorCode)source.ReadInt32(); }
+    private void Write(global::com.zenmerix.async.AsyncConnectionErrorRequest.ConnectionError value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.PlayerTimeoutRequest.PlayerStatus value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.AsyncBuddyManagementRequest.Operation value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.LobbyJoinDeniedRequest.JoinError value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.AsyncIgnoreManagementRequest.Operation value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.GameObservedRequest.Status value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.GameNotification.Event value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.GameConfiguration.GameMode value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.GameConfiguration.Observers value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.TableRequest.Type value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.BuddyListRequest.Action value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.BuddyListRequest.Kind value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.AutomatchGameData.Requirement.Function value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private void Write(global::com.zenmerix.async.AutomatchGameData.Requirement.Type value, ProtoWriter writer) { WriteEnum((int)value, writer); }
+    private static global::com.zenmerix.async.GameStatus Read(global::com.zenmerix.async.GameStatus value, ProtoReader source) { return (global::com.zenmerix.async.GameStatus)source.ReadInt32(); }
+    private static global::com.zenmerix.async.ErrorCode Read(global::com.zenmerix.async.ErrorCode value, ProtoReader source) { return (global::com.zenmerix.async.ErrorCode)source.ReadInt32(); }
     private static global::NordadexDigital.PlayReal.Mysterium.Domain.Message.MessageType Read(global::NordadexDigital.PlayReal.Mysterium.Domain.Message.MessageType value, ProtoReader source) { return (global::NordadexDigital.PlayReal.Mysterium.Domain.Message.MessageType)source.ReadInt32(); }
     private static global::com.zenmerix.GameRankingInfo.RankingUpdateCondition Read(global::com.zenmerix.GameRankingInfo.RankingUpdateCondition value, ProtoReader source) { return (global::com.zenmerix.GameRankingInfo.RankingUpdateCondition)source.ReadInt32(); }
     private static global::com.zenmerix.Achievement.Type Read(global::com.zenmerix.Achievement.Type value, ProtoReader source) { return (global::com.zenmerix.Achievement.Type)source.ReadInt32(); }
     private static global::com.zenmerix.Achievement.Unicity Read(global::com.zenmerix.Achievement.Unicity value, ProtoReader source) { return (global::com.zenmerix.Achievement.Unicity)source.ReadInt32(); }
     private static global::com.zenmerix.Achievement.Status Read(global::com.zenmerix.Achievement.Status value, ProtoReader source) { return (global::com.zenmerix.Achievement.Status)source.ReadInt32(); }
     private static global::com.zenmerix.game.push.Devices.Type Read(global::com.zenmerix.game.push.Devices.Type value, ProtoReader source) { return (global::com.zenmerix.game.push.Devices.Type)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.AsyncConnectionErrorRequest.ConnectionError Read(global::com.zenmerix.@async.AsyncConnectionErrorRequest.ConnectionError value, ProtoReader source) { return (global::com.zenmerix.@async.AsyncConnectionErrorRequest.ConnectionError)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.PlayerTimeoutRequest.PlayerStatus Read(global::com.zenmerix.@async.PlayerTimeoutRequest.PlayerStatus value, ProtoReader source) { return (global::com.zenmerix.@async.PlayerTimeoutRequest.PlayerStatus)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.AsyncBuddyManagementRequest.Operation Read(global::com.zenmerix.@async.AsyncBuddyManagementRequest.Operation value, ProtoReader source) { return (global::com.zenmerix.@async.AsyncBuddyManagementRequest.Operation)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.LobbyJoinDeniedRequest.JoinError Read(global::com.zenmerix.@async.LobbyJoinDeniedRequest.JoinError value, ProtoReader source) { return (global::com.zenmerix.@async.LobbyJoinDeniedRequest.JoinError)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.AsyncIgnoreManagementRequest.Operation Read(global::com.zenmerix.@async.AsyncIgnoreManagementRequest.Operation value, ProtoReader source) { return (global::com.zenmerix.@async.AsyncIgnoreManagementRequest.Operation)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.GameObservedRequest.Status Read(global::com.zenmerix.@async.GameObservedRequest.Status value, ProtoReader source) { return (global::com.zenmerix.@async.GameObservedRequest.Status)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.GameNotification.Event Read(global::com.zenmerix.@async.GameNotification.Event value, ProtoReader source) { return (global::com.zenmerix.@async.GameNotification.Event)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.GameConfiguration.GameMode Read(global::com.zenmerix.@async.GameConfiguration.GameMode value, ProtoReader source) { return (global::com.zenmerix.@async.GameConfiguration.GameMode)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.GameConfiguration.Observers Read(global::com.zenmerix.@async.GameConfiguration.Observers value, ProtoReader source) { return (global::com.zenmerix.@async.GameConfiguration.Observers)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.TableRequest.Type Read(global::com.zenmerix.@async.TableRequest.Type value, ProtoReader source) { return (global::com.zenmerix.@async.TableRequest.Type)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.BuddyListRequest.Action Read(global::com.zenmerix.@async.BuddyListRequest.Action value, ProtoReader source) { return (global::com.zenmerix.@async.BuddyListRequest.Action)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.BuddyListRequest.Kind Read(global::com.zenmerix.@async.BuddyListRequest.Kind value, ProtoReader source) { return (global::com.zenmerix.@async.BuddyListRequest.Kind)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.AutomatchGameData.Requirement.Function Read(global::com.zenmerix.@async.AutomatchGameData.Requirement.Function value, ProtoReader source) { return (global::com.zenmerix.@async.AutomatchGameData.Requirement.Function)source.ReadInt32(); }
-    private static global::com.zenmerix.@async.AutomatchGameData.Requirement.Type Read(global::com.zenmerix.@async.AutomatchGameData.Requirement.Type value, ProtoReader source) { return (global::com.zenmerix.@async.AutomatchGameData.Requirement.Type)source.ReadInt32(); }
+    private static global::com.zenmerix.async.AsyncConnectionErrorRequest.ConnectionError Read(global::com.zenmerix.async.AsyncConnectionErrorRequest.ConnectionError value, ProtoReader source) { return (global::com.zenmerix.async.AsyncConnectionErrorRequest.ConnectionError)source.ReadInt32(); }
+    private static global::com.zenmerix.async.PlayerTimeoutRequest.PlayerStatus Read(global::com.zenmerix.async.PlayerTimeoutRequest.PlayerStatus value, ProtoReader source) { return (global::com.zenmerix.async.PlayerTimeoutRequest.PlayerStatus)source.ReadInt32(); }
+    private static global::com.zenmerix.async.AsyncBuddyManagementRequest.Operation Read(global::com.zenmerix.async.AsyncBuddyManagementRequest.Operation value, ProtoReader source) { return (global::com.zenmerix.async.AsyncBuddyManagementRequest.Operation)source.ReadInt32(); }
+    private static global::com.zenmerix.async.LobbyJoinDeniedRequest.JoinError Read(global::com.zenmerix.async.LobbyJoinDeniedRequest.JoinError value, ProtoReader source) { return (global::com.zenmerix.async.LobbyJoinDeniedRequest.JoinError)source.ReadInt32(); }
+    private static global::com.zenmerix.async.AsyncIgnoreManagementRequest.Operation Read(global::com.zenmerix.async.AsyncIgnoreManagementRequest.Operation value, ProtoReader source) { return (global::com.zenmerix.async.AsyncIgnoreManagementRequest.Operation)source.ReadInt32(); }
+    private static global::com.zenmerix.async.GameObservedRequest.Status Read(global::com.zenmerix.async.GameObservedRequest.Status value, ProtoReader source) { return (global::com.zenmerix.async.GameObservedRequest.Status)source.ReadInt32(); }
+    private static global::com.zenmerix.async.GameNotification.Event Read(global::com.zenmerix.async.GameNotification.Event value, ProtoReader source) { return (global::com.zenmerix.async.GameNotification.Event)source.ReadInt32(); }
+    private static global::com.zenmerix.async.GameConfiguration.GameMode Read(global::com.zenmerix.async.GameConfiguration.GameMode value, ProtoReader source) { return (global::com.zenmerix.async.GameConfiguration.GameMode)source.ReadInt32(); }
+    private static global::com.zenmerix.async.GameConfiguration.Observers Read(global::com.zenmerix.async.GameConfiguration.Observers value, ProtoReader source) { return (global::com.zenmerix.async.GameConfiguration.Observers)source.ReadInt32(); }
+    private static global::com.zenmerix.async.TableRequest.Type Read(global::com.zenmerix.async.TableRequest.Type value, ProtoReader source) { return (global::com.zenmerix.async.TableRequest.Type)source.ReadInt32(); }
+    private static global::com.zenmerix.async.BuddyListRequest.Action Read(global::com.zenmerix.async.BuddyListRequest.Action value, ProtoReader source) { return (global::com.zenmerix.async.BuddyListRequest.Action)source.ReadInt32(); }
+    private static global::com.zenmerix.async.BuddyListRequest.Kind Read(global::com.zenmerix.async.BuddyListRequest.Kind value, ProtoReader source) { return (global::com.zenmerix.async.BuddyListRequest.Kind)source.ReadInt32(); }
+    private static global::com.zenmerix.async.AutomatchGameData.Requirement.Function Read(global::com.zenmerix.async.AutomatchGameData.Requirement.Function value, ProtoReader source) { return (global::com.zenmerix.async.AutomatchGameData.Requirement.Function)source.ReadInt32(); }
+    private static global::com.zenmerix.async.AutomatchGameData.Requirement.Type Read(global::com.zenmerix.async.AutomatchGameData.Requirement.Type value, ProtoReader source) { return (global::com.zenmerix.async.AutomatchGameData.Requirement.Type)source.ReadInt32(); }
 
     private static void WriteEnum(int number, ProtoWriter writer)
     {
