@@ -10,7 +10,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 
 // Plays the part of the game's network code, then the engine's: each kind of message is written to bytes
-// and read back, and a scene is set up as the game's would be and driven through the scripts' jobs.
+// and read back, and a scene is set up as the game's would be and driven through the scripts.
 class Program
 {
     static void Main()

@@ -27,7 +27,7 @@ public class InputFieldSubmitOnly : InputField {
 	}
 
 	private void SendEvent(string text, int j) {
-		if (!EventSystem.current.alreadySelecting) // ignore LoseFocued event
+		if (!EventSystem.current.alreadySelecting) // ignore lose-focus events
 			((Component)onEndEdit.GetPersistentTarget(j))
 				.SendMessage(onEndEdit.GetPersistentMethodName(j), text);
 	} 
